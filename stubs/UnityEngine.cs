@@ -37,7 +37,7 @@ namespace UnityEngine {
 		}
 
 		public static void LogError (object message) {
-			Console.WriteLine (message);
+			Log (message);
 		}
 	}
 
@@ -79,6 +79,7 @@ namespace UnityEngine.SceneManagement {
 
 	public static class SceneManager {
 		static Scene active;
+
 		public static Scene GetActiveScene () {
 			return active;
 		}
