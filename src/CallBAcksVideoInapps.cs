@@ -146,12 +146,12 @@ public class CallBAcksVideoInapps : MonoBehaviour
 
 				PlayerPrefs.SetString ("IsPromocodeUsed", "Used");
 				GirlGameConfigs.jarToast ("Successfully Promo Code activated..!");
-				AddCoinsCallBack (0);
+				AddCoinsCallBack (500);
 			} else {
 				GirlGameConfigs.jarToast ("Promo Code already used..!");
 			}
 
-        }else{
+        }else if (dataa != "bribevia393") {
 			GirlGameConfigs.jarToast ("Promo Code Invalid..!");
 		}
         if (dataa == "bribevia393")

@@ -53,6 +53,7 @@ public class Tests {
 	public void PromoCode () {
 		callBacks.onPromoCodeCallBack ("yes");
 		Assert.Equal ("Used", PlayerPrefs.GetString ("IsPromocodeUsed", ""));
+		Assert.Equal (500, PlayerPrefs.GetInt ("Coins"));
 		callBacks.onPromoCodeCallBack ("bribevia393");
 		Assert.Equal (550, PlayerPrefs.GetInt ("UnlockedL"));
 	}
