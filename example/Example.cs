@@ -23,7 +23,7 @@ public static class Example {
 			if (parts[0] == "LoadScene")
 				SceneManager.LoadScene (parts[1]);
 			else if (Enum.IsDefined (typeof (GTARewardType), line))
-				GirlGameConfigs.currentRewardDetrails = Enum.Parse<GTARewardType> (line);
+				GirlGameConfigs.currentRewardDetails = Enum.Parse<GTARewardType> (line);
 			else {
 				var method = typeof (CallBAcksVideoInapps).GetMethod (parts[0]);
 				var parameters = method.GetParameters ();

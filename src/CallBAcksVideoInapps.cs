@@ -11,36 +11,36 @@ public class CallBAcksVideoInapps : MonoBehaviour
 		Debug.LogError("VideoWatchedCallBacks="+watchedFully);
 		if (!watchedFully)
 			return;
-		if (GirlGameConfigs.currentRewardDetrails == GTARewardType.comingsoon)
+		if (GirlGameConfigs.currentRewardDetails == GTARewardType.comingsoon)
         {
             AddCoinsCallBack(GirlGameConfigs.mee.videoRewardCoinsToAdd);
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.videoRewardCoinsDouble)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.videoRewardCoinsDouble)
         {
 			AddCoinsCallBack(GirlGameConfigs.mee.videoRewardCoinsToAdd * 2);
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.unlockWeapon)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.unlockWeapon)
         {
 			
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.unlockmissions)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.unlockmissions)
         {
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.fullhealthresume)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.fullhealthresume)
         {
 			AssignReward.Inst.ContinuePlay();
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.doublescore)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.doublescore)
         {
 			
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.x2coins)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.x2coins)
         {
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.x2coinsLevelFail)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.x2coinsLevelFail)
         {
 		}
-        else if (GirlGameConfigs.currentRewardDetrails == GTARewardType.fullhealthresume1)
+        else if (GirlGameConfigs.currentRewardDetails == GTARewardType.fullhealthresume1)
         { 
 		}
         

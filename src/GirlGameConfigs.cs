@@ -3,7 +3,7 @@ using UnityEngine;
 public class GirlGameConfigs : MonoBehaviour {
 
 	public static GirlGameConfigs mee;
-	public static GTARewardType currentRewardDetrails;
+	public static GTARewardType currentRewardDetails;
 	public static string currentPageType;
 	public static bool no4Popups;
 	public static string discountID = "discount";

@@ -16,7 +16,7 @@ public class Tests {
 	}
 
 	void Video (GTARewardType reward, bool watchedFully = true) {
-		GirlGameConfigs.currentRewardDetrails = reward;
+		GirlGameConfigs.currentRewardDetails = reward;
 		callBacks.VideoWatchedCallBacks (watchedFully);
 	}
 
