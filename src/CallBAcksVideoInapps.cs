@@ -139,8 +139,8 @@ public class CallBAcksVideoInapps : MonoBehaviour
 		AssignReward.Inst.GetCoins (addedcoins);
 	}
 	#region PromoCodeCallBack
-	public void onPromoCodeCallBack(string dataa) {
-        if (dataa == "yes") {
+	public void onPromoCodeCallBack(string data) {
+        if (data == "yes") {
 
 			if (String.IsNullOrEmpty (PlayerPrefs.GetString ("IsPromocodeUsed", String.Empty))) {
 
@@ -151,10 +151,10 @@ public class CallBAcksVideoInapps : MonoBehaviour
 				GirlGameConfigs.jarToast ("Promo Code already used..!");
 			}
 
-        }else if (dataa != "bribevia393") {
+        }else if (data != "bribevia393") {
 			GirlGameConfigs.jarToast ("Promo Code Invalid..!");
 		}
-        if (dataa == "bribevia393")
+        if (data == "bribevia393")
         {
 			
 			PlayerPrefs.SetInt("UnlockedL", 550);
